@@ -9,12 +9,11 @@ public class Program {
     public static Ship Play(params string[] words)
     {
         GameObject.all.Clear();
-        var ship = new Ship { gameObject = new GameObject("Ship"), F_speed = 1, Z_speed = 90,
+        var ship = new Ship { gameObject = new GameObject("Ship"), m_Transform = new(), F_speed = 1, Z_speed = 90,
             Anniu = new GameObject("Anniu"),
             Jieshu = new GameObject("Jieshu") { activeSelf = false },
             tiaojian = new GameObject("tiaojian") { activeSelf = false },
             Daodanshengchengs = new Daodanshengcheng { gameObject = new GameObject("Daodanshengcheng") } };
-        ship.m_Transform = ship.transform;
         ship.SendMessage("Awake");
         foreach (var word in words)
         {

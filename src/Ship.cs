@@ -54,7 +54,10 @@ public class Ship : MonoBehaviour {
     {
         // Moves F_speed units per physics step, so speed follows the fixed timestep, not frame
         // rate.
-        m_Transform.Translate(Vector3.forward * F_speed);
+        if (!isDeath)
+        {
+            m_Transform.Translate(Vector3.forward * F_speed);
+        }
     }
 
     void Update () {

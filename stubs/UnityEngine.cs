@@ -28,7 +28,6 @@ public class GameObject : Object
 public class Component : Object
 {
     public GameObject gameObject;
-    public Transform transform = new();
     public string tag => gameObject.tag;
     public void SendMessage(string methodName, params object[] args)
     {

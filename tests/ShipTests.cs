@@ -6,7 +6,7 @@ public class ShipTests
     [TestMethod]
     public void RoundEndsAtBorder()
     {
-        var ship = Program.Play("right", "step", "step", "jiangli", "jiangli", "bianjie", "left");
+        var ship = Program.Play("right", "step", "step", "jiangli", "jiangli", "bianjie", "step", "left");
         Assert.AreEqual(2, ship.m_Transform.position.x);
         Assert.AreEqual(90, ship.m_Transform.eulerAngles.y);
         Assert.AreEqual(2, PlayerPrefs.GetInt("本局奖励"));
